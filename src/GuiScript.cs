@@ -3,6 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public partial class GuiScript : MonoBehaviour 
 {
+	public int timeData;
+	public float heightData;
+	public Texture2D wTexture;
 	
 	
 	
