@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class GuiScript : MonoBehaviour 
+public class GuiScript : MonoBehaviour 
 {
 	public int timeData;
 	public float heightData;
